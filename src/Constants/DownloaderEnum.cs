@@ -1,0 +1,3 @@
+namespace VelmeTra.Ui.Constants;
+
+public enum DownloaderEnum;

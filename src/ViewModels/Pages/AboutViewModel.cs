@@ -1,0 +1,3 @@
+namespace VelmeTra.Ui.ViewModels.Pages;
+
+public class AboutViewModel;
